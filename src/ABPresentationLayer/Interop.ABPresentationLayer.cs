@@ -256,4 +256,125 @@ namespace Interop.ABPresentationLayer
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetFactoryManager([In][MarshalAs(UnmanagedType.Interface)] tsObjectFactory.Factory pFactoryManager);
     }
+
+    [ComImport]
+    [Guid("398EA059-8CA1-42B0-8F00-528DBF6BF874")]
+    [CoClass(typeof(SinglePicklistClass))]
+    public interface SinglePicklist : ISinglePicklist, _ISinglePicklistEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("BCC3EEBB-3F2E-4DE0-8929-44697699F7AB")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ISinglePicklistEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_ISinglePicklistEvents), typeof(_ISinglePicklistEvents_EventProvider))]
+    public interface _ISinglePicklistEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("62B80FAD-D797-4886-A5BB-DACFB4DCAB76")]
+    [CoClass(typeof(MultiplePicklistClass))]
+    public interface MultiplePicklist : IMultiplePicklist, _IMultiplePicklistEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("C214C136-BD8C-4988-A070-5C6B4F6C95F9")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IMultiplePicklistEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_IMultiplePicklistEvents), typeof(_IMultiplePicklistEvents_EventProvider))]
+    public interface _IMultiplePicklistEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("CD3E6BDF-059E-4618-AE90-4B12BD14CB96")]
+    [CoClass(typeof(NavigationalCompanyClass))]
+    public interface NavigationalCompany : INavigationalCompany, _INavigationalCompanyEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("E671F818-5F59-42DA-B5FC-AD18D69F06D9")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _INavigationalCompanyEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_INavigationalCompanyEvents), typeof(_INavigationalCompanyEvents_EventProvider))]
+    public interface _INavigationalCompanyEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("19FA098A-2429-4B23-8BD3-5B58618C36BF")]
+    [CoClass(typeof(NavigationalPersonClass))]
+    public interface NavigationalPerson : INavigationalPerson, _INavigationalPersonEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("76A7D549-4059-4DDC-AB46-B1D560D7C566")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _INavigationalPersonEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_INavigationalPersonEvents), typeof(_INavigationalPersonEvents_EventProvider))]
+    public interface _INavigationalPersonEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("4330FBEE-FA47-4104-B8C9-1AD77FA4DD32")]
+    [CoClass(typeof(SingleCompanyClass))]
+    public interface SingleCompany : ISingleCompany, _ISingleCompanyEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("0DF94ECF-82E1-4450-8B77-AAA9D432C8EE")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ISingleCompanyEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_ISingleCompanyEvents), typeof(_ISingleCompanyEvents_EventProvider))]
+    public interface _ISingleCompanyEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("105B6116-2936-4A5C-A934-982540540E50")]
+    [CoClass(typeof(SinglePersonClass))]
+    public interface SinglePerson : ISinglePerson, _ISinglePersonEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("55338125-0998-45B1-89E3-0EB6C45BD841")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ISinglePersonEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_ISinglePersonEvents), typeof(_ISinglePersonEvents_EventProvider))]
+    public interface _ISinglePersonEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("14827B6F-B115-4DFA-B208-223C0AAE6EB9")]
+    [CoClass(typeof(CategorizeEstimatingContactClass))]
+    public interface CategorizeEstimatingContact : ABExtensionInterfaces.ICategorizeContact
+    {
+    }
 }

@@ -72,6 +72,19 @@ namespace Interop.ABPresentationLayer
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_ISinglePicklistEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+		}
 	}
 
 	/// <summary>
@@ -140,6 +153,19 @@ namespace Interop.ABPresentationLayer
 		{
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_ISinglePersonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
 		}
 	}
 
@@ -210,6 +236,19 @@ namespace Interop.ABPresentationLayer
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_INavigationalCompanyEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+		}
 	}
 
 	/// <summary>
@@ -278,6 +317,19 @@ namespace Interop.ABPresentationLayer
 		{
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_IMultiplePicklistEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
 		}
 	}
 
@@ -348,6 +400,19 @@ namespace Interop.ABPresentationLayer
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_INavigationalPersonEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+		}
 	}
 
 	/// <summary>
@@ -416,6 +481,19 @@ namespace Interop.ABPresentationLayer
 		{
 			this.Finalize();
 			System.GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink helper from the connection point, then releases it.
+		/// </summary>
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_ISingleCompanyEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
 		}
 	}
 
