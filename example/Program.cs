@@ -38,6 +38,8 @@ static class Program
 
 		var companies = new NavigationalCompanyClass();
 		companies.SetFactoryManager(factory);
+		companies.SetSecurityManager(security);
+		companies.InitializeCompany(properties);
 		companies.SetFilter(new FilterItemCollectionClass());
 		companies.SetPicklist(picklist);
 		Console.WriteLine("navigational company: company {0}, setup allowed {1}", companies.GetCompany() != null, companies.IsAllowedAccessCompanySetup());
