@@ -52,10 +52,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0xbb, 0xee, 0xc3, 0xbc, 0x2e, 0x3f, 0xe0, 0x4d, 0x89, 0x29, 0x44, 0x69, 0x76, 0x99, 0xf7, 0xab});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -134,10 +132,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0x25, 0x81, 0x33, 0x55, 0x98, 0x9, 0xb1, 0x45, 0x89, 0xe3, 0xe, 0xb6, 0xc4, 0x5b, 0xd8, 0x41});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -216,10 +212,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0x18, 0xf8, 0x71, 0xe6, 0x59, 0x5f, 0xda, 0x42, 0xb5, 0xfc, 0xad, 0x18, 0xd6, 0x9f, 0x6, 0xd9});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -298,10 +292,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0x36, 0xc1, 0x14, 0xc2, 0x8c, 0xbd, 0x88, 0x49, 0xa0, 0x70, 0x5c, 0x6b, 0x4f, 0x6c, 0x95, 0xf9});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -380,10 +372,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0x49, 0xd5, 0xa7, 0x76, 0x59, 0x40, 0xdc, 0x4d, 0xab, 0x46, 0xb1, 0xd5, 0x60, 0xd7, 0xc5, 0x66});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -462,10 +452,8 @@ namespace Interop.ABPresentationLayer
 		/// </summary>
 		private void Init() 
 		{
-			UCOMIConnectionPoint pCP = null;
 			Guid tmp = new System.Guid(new byte[] {0xcf, 0x4e, 0xf9, 0xd, 0xe1, 0x82, 0x50, 0x44, 0x8b, 0x77, 0xaa, 0xa9, 0xd4, 0x32, 0xc8, 0xee});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-			m_ConnectionPoint = pCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
